@@ -1,0 +1,2 @@
+<%@ Page Language="C#" Inherits="pages_logs" %>
+<html><body>logs</body></html>

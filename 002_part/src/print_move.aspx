@@ -1,0 +1,2 @@
+<%@ Page Language="C#" Inherits="pages_print_move" %>
+<html><body>print_move</body></html>
