@@ -16,6 +16,7 @@ public partial class pages_add_adj : PageBase
             VerifyPermission((int)Attend_processing.page_permision.adjs);
             if (!pageView)
                 Response.Redirect("../Account/Login.aspx?url=" + Server.UrlEncode(Request.Url.AbsoluteUri));
+            Session["item_balance"] = define_db().Get_Data("select item_id as item_name, br_id, qty as item_qty from item_balance");
         }
     }
     protected void Page_PreInit(object sender, EventArgs e)
