@@ -51,7 +51,7 @@ public partial class pages_download_ : PageBase
 
         Response.AddHeader("Content-Disposition", "attachment; filename=" + d_filename); 
 
-        Response.ContentType = doc_type;
+        Response.ContentType = "application/" + doc_type;
         Response.TransmitFile(full_path);
         Response.End();
     }
