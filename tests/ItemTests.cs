@@ -21,6 +21,6 @@ public class ItemTests
     [Fact]
     public void Units_of_an_item_are_listed()
     {
-        Assert.Equal(new[] { "piece", "box" }, DataProvider.GetCities(int.Parse(data.item_id)));
+        Assert.Equal(new[] { "piece", "box" }, DataProvider.GetUnits(int.Parse(data.item_id)));
     }
 }

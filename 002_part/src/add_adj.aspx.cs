@@ -67,6 +67,6 @@ public partial class pages_add_adj : PageBase
     [WebMethod]
     public static System.Collections.IEnumerable ProcessRequest_units(int item_id_)
     {
-        return DataProvider.GetCities(item_id_);
+        return DataProvider.GetUnits(item_id_);
     }
 }
