@@ -58,10 +58,7 @@ public partial class pages_add_adj : PageBase
         if (item_name_ == null || item_name_.Length == 0)
             return null;
         DB.fun db_ = mohaseb.ControlBase.define_db2();
-        string[] data = db_.get_item_id(item_name_, HttpContext.Current.Session["comp_id"].ToString());
-        if (data == null)
-            return null;
-        return data;
+        return db_.get_item_id(item_name_, HttpContext.Current.Session["comp_id"].ToString());
     }
 
     [WebMethod]
