@@ -1,21 +1,21 @@
 #!/bin/bash
-# Builds the site, starts MariaDB with the database and its schema, and serves 002_part
+# Builds the site, starts MariaDB with the database and its schema, and serves Accounting/
 # with fastcgi-mono-server4 behind nginx on 127.0.0.1:$PORT (8080 unless set).
 set -e
 cd "$(dirname "$0")"
 PORT=${PORT:-8080}
-SITE=$PWD/002_part
+SITE=$PWD/Accounting
 RUN=/tmp/accounting
 mkdir -p $RUN /run/mysqld
 chown mysql:mysql /run/mysqld
-dotnet build 002_part -v q -nologo
+dotnet build Accounting -v q -nologo
 
 if ! mysqladmin ping >/dev/null 2>&1; then
   setsid mysqld_safe >$RUN/mysqld.log 2>&1 < /dev/null &
   for i in $(seq 60); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
 fi
 mysql -e "create database if not exists accounting; create user if not exists accounting@localhost identified by 'accounting'; grant all on accounting.* to accounting@localhost"
-mysql accounting < 002_part/App_Data/schema.sql
+mysql accounting < Accounting/App_Data/schema.sql
 
 cat > $RUN/nginx.conf <<CONF
 pid $RUN/nginx.pid;

@@ -47,7 +47,7 @@ public class ItemPageTests
     [Fact]
     public void Bill_file_is_downloaded_or_reported_missing()
     {
-        string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../002_part/UploadFiles");
+        string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../Accounting/UploadFiles");
         Directory.CreateDirectory(folder);
         File.WriteAllText(Path.Combine(folder, data.tag + ".xml"), "<Invoice>" + data.tag + "</Invoice>");
         string id = TestData.Insert("insert into bills (xml_file) values (@p0)", data.tag + ".xml");
